@@ -70,6 +70,12 @@ namespace Microsoft.VisualStudio.VFProject.Stubs
                 case "CanMove":
                     return args[0] != null && args[0] != this["Parent"];
                 case "Move":
+                    if (args[0] is StubProject to)
+                    {
+                        ((StubProject)this["Project"]).Files.Remove((VFFile)(object)this);
+                        to.Files.Add((VFFile)(object)this);
+                        this["Project"] = to;
+                    }
                     this["Parent"] = args[0];
                     return null;
                 case "CleanFileConfigurations":

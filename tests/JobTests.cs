@@ -113,6 +113,8 @@ public class JobTests
         Assert.True(file.CanMove(other));
         file.Move(other);
         Assert.Same(other, file.Parent);
+        Assert.Contains(file, other.Files);
+        Assert.DoesNotContain(file, project.Files);
         file.CleanFileConfigurations();
         Assert.Empty((IList)file.FileConfigurations);
         file.Remove();
