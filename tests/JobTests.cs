@@ -115,10 +115,11 @@ public class JobTests
         Assert.Same(other, file.Parent);
         Assert.Contains(file, other.Files);
         Assert.DoesNotContain(file, project.Files);
+        Assert.Equal(("../solver/src/solver.f90", "/projects/solver/src/solver.f90"), (file.RelativePath, file.FullPath));
         file.CleanFileConfigurations();
         Assert.Empty((IList)file.FileConfigurations);
         file.Remove();
-        Assert.Empty(project.Files);
+        Assert.Empty(other.Files);
     }
 
     [Fact]
