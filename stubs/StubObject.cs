@@ -75,6 +75,7 @@ namespace Microsoft.VisualStudio.VFProject.Stubs
                         ((StubProject)this["Project"]).Files.Remove((VFFile)(object)this);
                         to.Files.Add((VFFile)(object)this);
                         this["Project"] = to;
+                        // The file stays where it is on disk, so its relative path follows its full path.
                         this["RelativePath"] = Path.GetRelativePath(to.Folder, (string)this["FullPath"]);
                     }
                     this["Parent"] = args[0];
@@ -89,8 +90,7 @@ namespace Microsoft.VisualStudio.VFProject.Stubs
             throw new COMException(method.Name, DISP_E_MEMBERNOTFOUND);
         }
 
-        // A file item's full path, name and extension follow its path relative to the project's folder;
-        // a Move to another project keeps the full path and makes the relative path follow it.
+        // A file item's full path, name and extension follow its path relative to the project's folder.
         void SetPaths(string relativePath)
         {
             var fullPath = Path.Combine(((StubProject)this["Project"]).Folder, relativePath);
