@@ -168,7 +168,7 @@ namespace Microsoft.VisualStudio.VFProject
         /// </summary>
         [DispId(5896)] string LoopUnrolling { [MethodImpl(MethodImplOptions.InternalCall), DispId(5896)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5896)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
-        /// The name is used as it stands. This is a full read-write bool with two vtable slots and
+        /// This is a full read-write bool with two vtable slots and
         /// DispId 5901, and unlike the Reserved members it has no FHidden flag, so type-library
         /// browsers still list it. Removing it would move every later accessor two slots down.
         /// </summary>

@@ -228,8 +228,8 @@ namespace Microsoft.VisualStudio.VFProject {
     }
 
     /// <summary>
-    /// The name is used as it stands. The value is a read-write BSTR under DispId 3314, and the ids
-    /// of members declared before it run from 3300 to 3311, with 2001 as the only exception.
+    /// The value is a read-write BSTR under DispId 3314. The other members' ids run from 3300 to
+    /// 3311 and from 3340 to 3342, with AdditionalOptions' 2001 as the only exception.
     /// </summary>
     [System.Runtime.InteropServices.DispId(3314)]
     string MICOptions {
