@@ -62,7 +62,7 @@ namespace Microsoft.VisualStudio.VFProject.Stubs
             var file = engine.Create<VFFile>(("Project", this), ("Parent", this));
             file.RelativePath = relativePath;
             ((StubObject)(object)file)["FileConfigurations"] = configurations
-                .Select(c => (object)engine.Create<VFFileConfiguration>(("Name", c.Name), ("File", file), ("Parent", file), ("Tool", c.Tool)))
+                .Select(c => engine.Create<VFFileConfiguration>(("Name", c.Name), ("File", file), ("Parent", file), ("Tool", c.Tool)))
                 .ToList();
             Files.Add(file);
             return file;
